@@ -115,8 +115,8 @@ namespace Analytics
                 return;
             }
 
-            // The count passed is the array length, which equals the number of non-empty fields
-            // collected.
+            // The count passed is the array length, which equals the number of fields collected
+            // that hold more than white space.
             objectAnalytics.LogEventWithProperties(DaldeNorConst.CATEGORY_CITRIX_ENDPOINT_RECORDING,
                     DaldeNorConst.ACTION_RECORDING,
                     conf.EventLabel,
@@ -158,8 +158,8 @@ namespace Analytics
             }
 
             int i = 0;
-            // The array is sized from the dictionary before the loop, so its length matches the
-            // entries collected above.
+            // The array is sized from the dictionary before the loop, then cut to the entries that
+            // hold more than white space.
             AnalyticsProperty[] analyticsProperties = new AnalyticsProperty[propertiesDictionary.Count];
 
             foreach (KeyValuePair<string, string> entry in propertiesDictionary)
@@ -172,6 +172,7 @@ namespace Analytics
                 }
             }
 
+            Array.Resize(ref analyticsProperties, i);
             return analyticsProperties;
         }
     }
