@@ -89,7 +89,7 @@ namespace Analytics
             // The argument must be Base64 of UTF-8 JSON. Invalid Base64 throws FormatException
             // here, and nothing catches it.
             var conf = Encoding.UTF8.GetString(Convert.FromBase64String(encodingArgs));
-            TraceModuleEx<SREndPointTraceModuleInstaller>.TraceInformation("Start to initialize analytic process with para " + conf);
+            Log.TraceInformation("Start to initialize analytic process with para " + conf);
              // A JSON null literal deserializes to null and is skipped below. Fields missing from
              // the JSON keep their defaults: EventLabel stays "recordingStatus" and EventValue
              // stays 0.
@@ -102,7 +102,7 @@ namespace Analytics
 
         internal static void LogEndPointSessionRecordEvents(SrAnalyticsConf conf)
         {
-            TraceModuleEx<SREndPointTraceModuleInstaller>.TraceInformation("Start to log telemetry data");
+            Log.TraceInformation("Start to log telemetry data");
             DaldeNor.InitAnalytics(string.Empty, string.Empty);
             var objectAnalytics = DaldeNor.GetAnalytics();
             // The properties are built before the null check, so this runs even when no event is
