@@ -85,15 +85,14 @@ namespace Analytics
                 return;
             }
 
-            var encodingArgs = args[0];
             // The argument must be Base64 of UTF-8 JSON. Invalid Base64 throws FormatException
             // here, and nothing catches it.
-            var conf = Encoding.UTF8.GetString(Convert.FromBase64String(encodingArgs));
+            var conf = Encoding.UTF8.GetString(Convert.FromBase64String(args[0]));
             Log.TraceInformation("Start to initialize analytic process with para " + conf);
-             // A JSON null literal deserializes to null and is skipped below. Fields missing from
-             // the JSON keep their defaults: EventLabel stays "recordingStatus" and EventValue
-             // stays 0.
-             SrAnalyticsConf parameter = JsonConvert.DeserializeObject<SrAnalyticsConf>(conf);
+            // A JSON null literal deserializes to null and is skipped below. Fields missing from
+            // the JSON keep their defaults: EventLabel stays "recordingStatus" and EventValue
+            // stays 0.
+            SrAnalyticsConf parameter = JsonConvert.DeserializeObject<SrAnalyticsConf>(conf);
             if (parameter != null)
             {
                 LogEndPointSessionRecordEvents(parameter);
